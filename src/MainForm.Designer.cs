@@ -569,5 +569,44 @@ namespace JSONtoEXCEL
         }
 
         #endregion
+
+        private System.Windows.Forms.Button btnStart;
+        private System.Windows.Forms.Label lblEventName;
+        private System.Windows.Forms.Label lblVenue;
+        private System.Windows.Forms.Label lblDates;
+        private System.Windows.Forms.TabControl tabControl;
+        private System.Windows.Forms.TabPage tabMeetInfo;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.CheckedListBox checkedListBoxColumns;
+        private System.Windows.Forms.ListBox listBoxOrder;
+        private System.Windows.Forms.Button btnSelectAllMeet;
+        private System.Windows.Forms.Button btnClearAllMeet;
+        private System.Windows.Forms.TabPage tabRegisterClubs;
+        private System.Windows.Forms.Label label4Clubs;
+        private System.Windows.Forms.CheckedListBox checkedListBoxColumnsClubs;
+        private System.Windows.Forms.ListBox listBoxOrderClubs;
+        private System.Windows.Forms.Button btnSelectAllClubs;
+        private System.Windows.Forms.Button btnClearAllClubs;
+        private System.Windows.Forms.TabPage tabSwimmers;
+        private System.Windows.Forms.Label label4Swimmers;
+        private System.Windows.Forms.CheckedListBox checkedListBoxColumnsSwimmers;
+        private System.Windows.Forms.ListBox listBoxOrderSwimmers;
+        private System.Windows.Forms.Button btnSelectAllSwimmers;
+        private System.Windows.Forms.Button btnClearAllSwimmers;
+        private System.Windows.Forms.TabPage tabEntries;
+        private System.Windows.Forms.CheckBox cbxSeparateClass;
+        private System.Windows.Forms.CheckBox cbxByStyle;
+        private System.Windows.Forms.Label label4Entries;
+        private System.Windows.Forms.CheckedListBox checkedListBoxColumnsEntries;
+        private System.Windows.Forms.ListBox listBoxOrderEntries;
+        private System.Windows.Forms.Button btnSelectAllEntries;
+        private System.Windows.Forms.Button btnClearAllEntries;
+        private System.Windows.Forms.Button btnExportSelected;
+        private System.Windows.Forms.Button btnExit;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
     }
 }
